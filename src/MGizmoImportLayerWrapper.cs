@@ -21,9 +21,8 @@ class MGizmoImportLayerWrapper : INotifyPropertyChanged
 	public unsafe bool NoImport
 	{
 		get { return layer->bNoImport != 0; } 
-		// Stored as an int flag, true writes 1. The setter raises no change notice, so bound views
-		// will not refresh.
-		set { layer->bNoImport = value ? 1 : 0; }
+		// Stored as an int flag, true writes 1.
+		set { layer->bNoImport = value ? 1 : 0; OnPropertyChanged(this, new PropertyChangedEventArgs("NoImport")); }
 	}
 
 	// Index
